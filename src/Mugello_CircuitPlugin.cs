@@ -14,11 +14,11 @@ using static Sodalite.Api.ModAreaUIBuilder;
 namespace Dravirix.Mugello_Circuit
 {
  /// <summary>
- /// Sodalite is required for loading, while Atlas is only a soft dependency, yet RegisterScene is
+ /// Sodalite and Atlas are both hard dependencies, as RegisterScene is
  /// called unconditionally.
  /// </summary>
  [BepInDependency(Sodalite.PluginInfo.PLUGIN_GUID, BepInDependency.DependencyFlags.HardDependency)]
- [BepInDependency(Atlas.PluginInfo.PLUGIN_GUID, BepInDependency.DependencyFlags.SoftDependency)]
+ [BepInDependency(Atlas.PluginInfo.PLUGIN_GUID, BepInDependency.DependencyFlags.HardDependency)]
  [BepInPlugin(PluginInfo.PLUGIN_GUID, PluginInfo.PLUGIN_NAME, PluginInfo.PLUGIN_VERSION)]
     public class Mugello_CircuitPlugin : BaseUnityPlugin
     {
