@@ -19,7 +19,7 @@ namespace BepInEx
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class BepInDependency : Attribute
     {
-        public enum DependencyFlags { HardDependency, SoftDependency }
+        public enum DependencyFlags { HardDependency }
 
         public BepInDependency(string guid, DependencyFlags flags) { }
     }
